@@ -18,7 +18,7 @@ namespace RaldeVex
                 DateTime dateOfFile;
                 System.Net.WebClient http = new System.Net.WebClient();
                 http.Proxy = null;
-                String[] fileInfo = http.DownloadString("http://update.paint-updates.example/updateInfo.txt").Split('/');
+                String[] fileInfo = http.DownloadString(Properties.all.Default.updateAddress + "updateInfo.txt").Split('/');
 
                 dateOfFile = DateTime.Parse(fileInfo[0]);
                 int versionDt = Int32.Parse(fileInfo[1]);
@@ -57,7 +57,7 @@ namespace RaldeVex
 #if (changes2)
             String nameDir = "GreenLine";
 #else
-		    String nameDir = changesMain.program_name;
+		    String nameDir = changes.program_name;
 #endif
             string path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\" + nameDir.Trim();
             string fileLocation = Path.Combine(directory, fileINI);

@@ -69,9 +69,10 @@ namespace RaldeVex
 
         /// <summary>
         /// C is the number of columns copied per row. At most 10000 rows fit in the buffer, and a
-        /// larger result throws inside the loop and ends reading early.
+        /// larger result throws inside the loop and ends reading early. Values are bound to @p0,
+        /// @p1, … in the order given.
         /// </summary>
-        public DataBaseResult DataBaseQuery(string Q, int C)
+        public DataBaseResult DataBaseQuery(string Q, int C, params object[] values)
         {
             string[,] DataA = new string[10000, C];
             int DataRow = 0;
@@ -81,6 +82,10 @@ namespace RaldeVex
                 Trans = Conn.BeginTransaction();
                 Cmd = Conn.CreateCommand();
                 Cmd.CommandText = Q;
+                for (int p = 0; p < values.Length; p++)
+                {
+                    Cmd.Parameters.AddWithValue("@p" + p, values[p]);
+                }
                 Re = Cmd.ExecuteReader();
                 DataRow = 0;
                 while (Re.Read())

@@ -84,11 +84,11 @@ namespace RaldeVex {
 
 				FirstPara.Alignment = 1;
 				FirstPara.Font.SetStyle(1);
-				SecondPara.Font.Color = BaseColor.BLACK;
+				SecondPara.Font.Color = BaseColor.Black;
 				SecondPara.Alignment = 1;
 				SecondPara.Font.SetStyle(0);
 				SecondPara.SetLeading(0, 1.2f);
-				ThirdPara.Font.Color = BaseColor.BLACK;
+				ThirdPara.Font.Color = BaseColor.Black;
 				ThirdPara.Alignment = 1;
 				ThirdPara.Font.SetStyle(0);
 

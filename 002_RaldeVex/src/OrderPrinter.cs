@@ -121,7 +121,7 @@ namespace RaldeVex
             foreach(var item in orders)
             {
                 AddOrderInfo(item);
-                pdf.Add(Chunk.NEWLINE);
+                pdf.Add(Chunk.Newline);
                 AddRecipesHeader();
                 AddRecipes(item);
             }         
@@ -241,7 +241,7 @@ namespace RaldeVex
             cell.VerticalAlignment = Element.ALIGN_TOP;
             cell.HorizontalAlignment = horizontalPosition;
             cell.FixedHeight = 13;
-            BaseColor backColor = WebColors.GetRGBColor(backColorHex);
+            BaseColor backColor = WebColors.GetRgbColor("#" + backColorHex);
             cell.BackgroundColor = backColor;
             return cell;
         }

@@ -111,18 +111,18 @@ namespace RaldeVex
                 // The trailing blank lines leave space between the header block and the table.
                 var date = new Paragraph(System.Convert.ToString(DateTime.Now) + Environment.NewLine + Environment.NewLine + Environment.NewLine, fonttext);
 
-                p2.Font.Color = BaseColor.BLACK;
+                p2.Font.Color = BaseColor.Black;
                 p2.Alignment = Element.ALIGN_CENTER;
                 p2.Font.SetStyle(iTextSharp.text.Font.NORMAL);
                 p2.SetLeading(0, 1.2f);                
-                p1.Font.Color = BaseColor.BLACK;
+                p1.Font.Color = BaseColor.Black;
                 p1.Alignment = Element.ALIGN_CENTER;
                 p1.Font.SetStyle(iTextSharp.text.Font.BOLD);
-                pName.Font.Color = BaseColor.BLACK;
+                pName.Font.Color = BaseColor.Black;
                 pName.Alignment = Element.ALIGN_CENTER;
                 pName.Font.SetStyle(iTextSharp.text.Font.NORMAL);
                 pName.SetLeading(0, 1.2f);
-                date.Font.Color = BaseColor.BLACK;
+                date.Font.Color = BaseColor.Black;
                 date.Alignment = Element.ALIGN_CENTER;
                 date.Font.SetStyle(iTextSharp.text.Font.NORMAL);
 

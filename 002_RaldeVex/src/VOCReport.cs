@@ -94,16 +94,16 @@ namespace RaldeVex
                 iTextSharp.text.Paragraph pdfParag2 = new iTextSharp.text.Paragraph(txt2 + Environment.NewLine + txt3 + ", " + txt5 + " " + txt4 + ", " + txt6, h3);
                 // The trailing blank lines set the gap before the table.
                 iTextSharp.text.Paragraph pdfParag3 = new iTextSharp.text.Paragraph(Convert.ToString(DateTime.Now) + Environment.NewLine + Environment.NewLine + Environment.NewLine, h2);            
-                pdfParag1.Font.Color = BaseColor.BLACK;
+                pdfParag1.Font.Color = BaseColor.Black;
                 pdfParag1.Alignment = Element.ALIGN_CENTER;
                 pdfParag1.Font.SetStyle(iTextSharp.text.Font.BOLD);
-                pdfParag2.Font.Color = BaseColor.BLACK;
+                pdfParag2.Font.Color = BaseColor.Black;
                 pdfParag2.Alignment = Element.ALIGN_CENTER;
                 pdfParag2.Font.SetStyle(iTextSharp.text.Font.NORMAL);
                 // Leading is 1.2 times the font size, 12 pt for this 10 pt font, spacing the two
                 // address lines.
                 pdfParag2.SetLeading(0.0f, 1.2f);
-                pdfParag3.Font.Color = BaseColor.BLACK;
+                pdfParag3.Font.Color = BaseColor.Black;
                 pdfParag3.Alignment = Element.ALIGN_CENTER;
                 pdfParag3.Font.SetStyle(iTextSharp.text.Font.NORMAL);
                 doc1.Add(pdfParag1);

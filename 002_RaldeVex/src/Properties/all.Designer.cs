@@ -274,5 +274,17 @@ namespace RaldeVex.Properties {
                 this["recipeLabel"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://update.paint-updates.example/")]
+        public string updateAddress {
+            get {
+                return ((string)(this["updateAddress"]));
+            }
+            set {
+                this["updateAddress"] = value;
+            }
+        }
     }
 }

@@ -1,0 +1,42 @@
+-- Main database (Databases/database.db): brands, colours, toner codes with their RGB colour, VOC,
+-- density and wax value. LandeDexCodes is the name the program also reads GreenLineCodes by.
+CREATE TABLE info (data TEXT);
+INSERT INTO info VALUES ('2026-11-01');
+
+CREATE TABLE Brand (Naam TEXT, Merkcode TEXT);
+INSERT INTO Brand VALUES ('AUDI', 'AUDI'), ('BMW', 'BMW'), ('FORD', 'FORD'), ('VOLKSWAGEN', 'VW');
+
+CREATE TABLE Color (ColorID INTEGER, Brandcode TEXT, Region TEXT, Colorcode TEXT, Name TEXT, Year TEXT, Remark TEXT, Use TEXT);
+INSERT INTO Color VALUES (1, 'AUDI', '0', 'LY9B', 'BRILLIANTSCHWARZ', '1990/2026', '', '1');
+
+CREATE TABLE GreenLineCodes (System TEXT, Code1 TEXT, GreenLineCode TEXT, AcrylicLogicarCode TEXT, LowVocCode TEXT);
+CREATE VIEW LandeDexCodes AS SELECT *, GreenLineCode AS LandeDexCode FROM GreenLineCodes;
+INSERT INTO GreenLineCodes VALUES
+ ('CP99', '005 GL', '005 GL', '80-87', '8LV-87'),
+ ('CP99', '006 GL', '006 GL', '80-98', '8LV-98'),
+ ('CP99', '101 GL1', '101 GL', '80-00', '8LV-00'),
+ ('CP99', '503 GL', '503 GL', '80-05', '8LV-05'),
+ ('CP99', '835 GL', '835 GL', '80-33', '8LV-33'),
+ ('CP99', '850 GL', '850 GL', '80-50', '8LV-50'),
+ ('CP99', '870 GL', '870 GL', '80-70', '8LV-70'),
+ ('CP99', 'konwerter 2:1', 'konwerter 2:1', '-', '-'),
+ ('CP99', 'reducer', 'reducer', 'reducer', 'reducer'),
+ ('CP88', '100 GL', '100 GL', '10-00', '1LV-00');
+
+CREATE TABLE MixRGB (Mixing TEXT, Color TEXT, VOC REAL);
+INSERT INTO MixRGB VALUES
+ ('005 GL', '235|235|230', 720), ('006 GL', '230|230|225', 720), ('101 GL1', '250|250|250', 610),
+ ('503 GL', '20|40|160', 640), ('835 GL', '200|30|40', 650), ('850 GL', '230|200|20', 630),
+ ('870 GL', '15|15|15', 600), ('100 GL', '245|245|245', 420);
+
+CREATE TABLE Density (Color TEXT, D REAL, DUrki REAL);
+INSERT INTO Density VALUES
+ ('005 GL', 0.95, 0.96), ('006 GL', 0.96, 0.97), ('101 GL1', 1.32, 1.30), ('503 GL', 1.02, 1.03),
+ ('835 GL', 1.05, 1.06), ('850 GL', 1.10, 1.11), ('870 GL', 1.00, 1.01), ('konwerter 2:1', 0.98, 0.98),
+ ('reducer', 0.91, 0.91), ('100 GL', 1.25, 1.25);
+
+-- aaa is the toner's wax value, text with a decimal comma.
+CREATE TABLE Mixingcolor (Code1 TEXT, aaa TEXT);
+INSERT INTO Mixingcolor VALUES
+ ('005 GL', '1'), ('006 GL', '1'), ('101 GL1', '0,012'), ('503 GL', '0,018'), ('835 GL', '0,01'),
+ ('850 GL', '0,012'), ('870 GL', '0'), ('100 GL', '1');

@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace RaldeVex.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void Placeholder() { }
+    }
+}

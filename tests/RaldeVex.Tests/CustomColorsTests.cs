@@ -1,0 +1,149 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using RaldeVex.Customs;
+using RaldeVex.Languages;
+using Xunit;
+
+namespace RaldeVex.Tests
+{
+    public class CustomColorsTests
+    {
+        /// <summary>
+        /// Fills the window's colour fields and adds the colour, as a user does.
+        /// </summary>
+        internal static void AddColor(CustomColorsWindow window, string brand, string code, string name, string other)
+        {
+            Env.Get<ComboBox>(window, "mfgComboBox").Text = brand;
+            Env.Get<TextBox>(window, "colorCodeTextBox").Text = code;
+            Env.Get<TextBox>(window, "colorNameTextBox").Text = name;
+            Env.Get<TextBox>(window, "otherInfoTextBox").Text = other;
+            Env.Get<TextBox>(window, "year1TextBox").Text = "2001";
+            Env.Get<TextBox>(window, "year2TextBox").Text = "2010";
+            Env.Get<TextBox>(window, "remarkTextBox").Text = "mixed";
+            Env.Get<ComboBox>(window, "comboSystem").SelectedIndex = 0;
+            Env.Click(window, "addButton_Click");
+            Select(window, Env.Get<DataGridView>(window, "customColorsDataGridView").Rows.Count - 1);
+        }
+
+        internal static void Select(CustomColorsWindow window, int row)
+        {
+            DataGridView colors = Env.Get<DataGridView>(window, "customColorsDataGridView");
+            colors.ClearSelection();
+            colors.Rows[row].Selected = true;
+            Env.Call(window, "customColorsDataGridView_CellEnter", colors, new DataGridViewCellEventArgs(1, row));
+        }
+
+        /// <summary>
+        /// Adds toners with the Add button, sets their codes and amounts in the grid, and saves.
+        /// </summary>
+        internal static void SaveRecipe(CustomColorsWindow window, params object[] tonersAndGrams)
+        {
+            for (int i = 0; i < tonersAndGrams.Length; i += 2)
+            {
+                Env.Click(window, "addTonerButton_Click");
+                DataGridViewRow row = window.tonersDataGridView.Rows[window.tonersDataGridView.Rows.Count - 1];
+                row.Cells[2].Value = tonersAndGrams[i];
+                row.Cells[3].Value = Convert.ToDouble(tonersAndGrams[i + 1]);
+            }
+            Env.Click(window, "saveButton_Click");
+        }
+
+        [Fact]
+        public void AddSaveScaleAndPriceACustomColour()
+        {
+            using (ProgramMainForm form = Env.Start())
+            using (Dialogs dialogs = new Dialogs())
+            using (CustomColorsWindow window = new CustomColorsWindow(form))
+            {
+                Env.Click(window, "addButton_Click");
+                Assert.Equal(new[] { Resource.L143 }, dialogs.Messages);
+
+                AddColor(window, "AUDI", "LY9B", "Black", "matt");
+                Assert.Equal("AUDI|LY9B|Black|matt|2001/2010|mixed|0|GL10",
+                    Env.Scalar(form.db1, "SELECT Brandcode||'|'||Colorcode||'|'||Name||'|'||OtherInfo||'|'||Year||'|'||Remark||'|'||Wax||'|'||Sys FROM CustomColor"));
+                Assert.Equal("1", Env.Scalar(form.db1, "SELECT count(*) FROM CustomRecipe"));
+
+                window.quantityNumericUpDown.Value = 1;
+                SaveRecipe(window, "870 GL", 500, "835 GL", 525);
+                // 500 g at 1.00 kg/l and 525 g at 1.05 kg/l make 1 l, so Go keeps them.
+                Assert.Equal("870 GL:500.0|835 GL:525.0", Env.Scalar(form.db1, "SELECT group_concat(Code||':'||printf('%.1f', Weight), '|') FROM (SELECT * FROM CustomRecipeline ORDER BY Line)"));
+                DataGridViewRowCollection rows = window.tonersDataGridView.Rows;
+                Assert.Equal(Resource.L127, rows[2].Cells[1].Value);
+                Assert.Equal(1025d, rows[2].Cells[3].Value);
+                // Cost and price per row: grams / 1000 / density * price per litre.
+                Assert.Equal(12.5, rows[0].Cells[4].Value);
+                Assert.Equal(20d, rows[0].Cells[5].Value);
+                Assert.Equal(60d, rows[1].Cells[5].Value);
+                Assert.Equal(80d, rows[2].Cells[5].Value);
+
+                window.quantityNumericUpDown.Value = 2;
+                Env.Click(window, "saveButton_Click");
+                Assert.Equal("2050.0", Env.Scalar(form.db1, "SELECT printf('%.1f', sum(Weight)) FROM CustomRecipeline"));
+
+                Env.Get<CheckBox>(window, "cumulativeCheckBox").Checked = true;
+                Assert.Equal(2050d, rows[1].Cells[3].Value);
+                Env.Get<CheckBox>(window, "cumulativeCheckBox").Checked = false;
+                Assert.Equal(1050d, rows[1].Cells[3].Value);
+
+                Env.Get<RadioButton>(window, "yesRadioButton").Checked = true;
+                Env.Click(window, "refreshEffectBinderButton_Click");
+                Assert.Equal("005 GL", rows[2].Cells[0].Value);
+                Env.Click(window, "saveButton_Click");
+                Assert.Equal("1", Env.Scalar(form.db1, "SELECT Wax FROM CustomColor"));
+            }
+        }
+    
+        [Fact]
+        public void PrintLabelExportImportAndRemoveACustomColour()
+        {
+            using (ProgramMainForm form = Env.Start())
+            using (Dialogs dialogs = new Dialogs())
+            using (CustomColorsWindow window = new CustomColorsWindow(form))
+            {
+                AddColor(window, "BMW", "475", "Saphirschwarz", "pearl");
+                SaveRecipe(window, "870 GL", 400, "503 GL", 100);
+                AddColor(window, "FORD", "P7", "Frozen White", "solid");
+                SaveRecipe(window, "101 GL", 900);
+                Select(window, 0);
+
+                File.Delete("prnt.htm");
+                Env.ClickOpening(window, "printButton_Click");
+                string sheet = File.ReadAllText("prnt.htm");
+                Assert.Contains("Saphirschwarz", sheet);
+                Assert.Contains("503 GL", sheet);
+
+                // Each label size prints its two labels.
+                dialogs.Other = Dialogs.Print;
+                ComboBox size = Env.Get<ComboBox>(window, "print_combo");
+                for (int index = 0; index < 4; index++)
+                {
+                    size.SelectedIndex = index;
+                    int jobs = Env.PrintJobs();
+                    Env.Click(window, "button1_Click_1");
+                    Assert.Equal(jobs + 2, Env.PrintJobs());
+                }
+
+                string xml = Path.Combine(Path.GetTempPath(), "raldevex-colours.xml");
+                File.Delete(xml);
+                dialogs.Other = dialog => Dialogs.ChooseFile(dialog, xml);
+                Env.Click(window, "exportButton_Click");
+                const string recipes = "SELECT group_concat(line, '|') FROM (SELECT C.Colorcode||':'||L.Code||':'||printf('%.1f', L.Weight) AS line FROM CustomColor C, CustomRecipe R, CustomRecipeline L WHERE R.ColorID=C.ColorID AND L.RecipeID=R.RecipeID ORDER BY line)";
+                string before = Env.Scalar(form.db1, recipes);
+                Env.Click(window, "importButton_Click");
+                Assert.Equal(before, Env.Scalar(form.db1, recipes));
+                Assert.Equal("2", Env.Scalar(form.db1, "SELECT count(*) FROM CustomColor"));
+            }
+
+            using (ProgramMainForm form = new ProgramMainForm())
+            using (CustomColorsWindow window = new CustomColorsWindow(form))
+            {
+                Select(window, 0);
+                Env.Click(window, "removeButton_Click");
+                Assert.Equal("P7", Env.Scalar(form.db1, "SELECT group_concat(Colorcode) FROM CustomColor"));
+                Assert.Equal("1", Env.Scalar(form.db1, "SELECT count(*) FROM CustomRecipe"));
+                Assert.Equal("101 GL", Env.Scalar(form.db1, "SELECT group_concat(Code) FROM CustomRecipeline"));
+            }
+        }
+    }
+}

@@ -35,8 +35,8 @@ INSERT INTO Density VALUES
  ('835 GL', 1.05, 1.06), ('850 GL', 1.10, 1.11), ('870 GL', 1.00, 1.01), ('konwerter 2:1', 0.98, 0.98),
  ('reducer', 0.91, 0.91), ('100 GL', 1.25, 1.25);
 
--- aaa is the toner's wax value, text with a decimal comma.
+-- aaa is the toner's wax value, text with a decimal comma, by the toner's LandeDex code.
 CREATE TABLE Mixingcolor (Code1 TEXT, aaa TEXT);
 INSERT INTO Mixingcolor VALUES
- ('005 GL', '1'), ('006 GL', '1'), ('101 GL1', '0,012'), ('503 GL', '0,018'), ('835 GL', '0,01'),
+ ('005 GL', '1'), ('006 GL', '1'), ('101 GL', '0,012'), ('503 GL', '0,018'), ('835 GL', '0,01'),
  ('850 GL', '0,012'), ('870 GL', '0'), ('100 GL', '1');

@@ -132,7 +132,8 @@ namespace RaldeVex.Tests
                 string before = Env.Scalar(form.db1, recipes);
                 Env.Click(window, "importButton_Click");
                 Assert.Equal(before, Env.Scalar(form.db1, recipes));
-                Assert.Equal("2", Env.Scalar(form.db1, "SELECT count(*) FROM CustomColor"));
+                Assert.Equal("BMW|475|Saphirschwarz|pearl|2001/2010|mixed|0|GL10,FORD|P7|Frozen White|solid|2001/2010|mixed|0|GL10",
+                    Env.Scalar(form.db1, "SELECT group_concat(Brandcode||'|'||Colorcode||'|'||Name||'|'||OtherInfo||'|'||Year||'|'||Remark||'|'||Wax||'|'||Sys) FROM CustomColor"));
             }
 
             using (ProgramMainForm form = new ProgramMainForm())
@@ -143,6 +144,44 @@ namespace RaldeVex.Tests
                 Assert.Equal("P7", Env.Scalar(form.db1, "SELECT group_concat(Colorcode) FROM CustomColor"));
                 Assert.Equal("1", Env.Scalar(form.db1, "SELECT count(*) FROM CustomRecipe"));
                 Assert.Equal("101 GL", Env.Scalar(form.db1, "SELECT group_concat(Code) FROM CustomRecipeline"));
+            }
+        }
+    
+        [Fact]
+        public void RecalculateTonersScalesTheRecipeToTheQuantityInLitres()
+        {
+            using (ProgramMainForm form = Env.Start())
+            {
+                new CustomColorsContainer(form.db, form.db1);
+                CustomColor color = new CustomColor(0, "AUDI", "LY9B", "Black", "", "", "", "", "GL10");
+                // 100 g at 1.00 kg/l and 132 g at 1.32 kg/l make 0.2 l.
+                color.TonerList.Add(new Toner("GL10", "870 GL", 100, 0, 0));
+                color.TonerList.Add(new Toner("GL10", "101 GL", 132, 0, 0));
+                color.RecalculateToners(0.5f);
+                Assert.Equal(250f, color.TonerList[0].ClearAmount, 2);
+                Assert.Equal(330f, color.TonerList[1].ClearAmount, 2);
+            }
+        }
+
+        [Fact]
+        public void WaxShareComesOffTheTonersIntoTheWaxRow()
+        {
+            using (ProgramMainForm form = Env.Start())
+            {
+                new CustomColorsContainer(form.db, form.db1);
+                CustomColor color = new CustomColor(0, "AUDI", "LY9B", "Black", "", "", "", "", "GL10");
+                // Wax values "0" and "0,012" are shares of 0.25 and 0.21.
+                color.TonerList.Add(new Toner("GL10", "870 GL", 100, 0, 0));
+                color.TonerList.Add(new Toner("GL10", "101 GL", 100, 0, 0));
+                color.TonerList.ForEach(toner => toner.IsWaxCalculated = true);
+                Assert.Equal(75f, color.TonerList[0].Amount, 3);
+                Assert.Equal(79f, color.TonerList[1].Amount, 3);
+                object[] wax = color.GetWaxToner();
+                Assert.Equal(7, wax.Length);
+                Assert.Equal("005 GL", wax[0]);
+                Assert.Equal("005 GL", wax[2]);
+                Assert.Equal(46f, (float)wax[3], 3);
+                Assert.Equal(46f, (float)wax[6], 3);
             }
         }
     }

@@ -77,6 +77,20 @@ namespace RaldeVex.Tests
             return result.TableLength == 0 ? null : result.TableData[0, 0];
         }
 
+        /// <summary>
+        /// The date in the info table of a main database file.
+        /// </summary>
+        public static string InfoDate(string file)
+        {
+            System.Data.SQLite.SQLiteConnection connection = new System.Data.SQLite.SQLiteConnection("Data Source=" + file);
+            connection.Open();
+            System.Data.SQLite.SQLiteCommand command = new System.Data.SQLite.SQLiteCommand(connection);
+            command.CommandText = "SELECT data FROM info";
+            string date = command.ExecuteScalar().ToString();
+            connection.Close();
+            return date;
+        }
+
         public static T Get<T>(object owner, string name)
         {
             Type type = owner.GetType();

@@ -19,13 +19,16 @@ namespace RaldeVex.Tests
     {
         public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
         public static readonly string UserDatabase = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "LandeDex", "UserDatabase.db");
-        private static readonly string pristine = Path.Combine(Path.GetTempPath(), "raldevex-pristine.db");
+        /// <summary>
+        /// The main database as the build made it; a test's update or import replaces the copy in
+        /// the output folder.
+        /// </summary>
+        private static readonly string pristine = Path.GetFullPath(Path.Combine(Bin, "../../../../../002_RaldeVex/obj/db/database.db"));
 
         static Env()
         {
             Directory.SetCurrentDirectory(Bin);
             Properties.all.Default.updateAddress = "http://127.0.0.1:9/";
-            File.Copy(Path.Combine(Bin, "Databases", "database.db"), pristine, true);
         }
 
         /// <summary>

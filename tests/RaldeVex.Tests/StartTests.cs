@@ -16,5 +16,20 @@ namespace RaldeVex.Tests
                 Assert.EndsWith("(" + Languages.Resource.L278 + ": " + Languages.Resource.L275 + ")", form.Text);
             }
         }
+    
+        [Fact]
+        public void StartMigratesAnOlderUserDatabase()
+        {
+            using (ProgramMainForm form = Env.Start())
+            {
+                form.db1.DataBaseQuery("UPDATE version SET version = 6", 0);
+                form.db1.DataBaseQuery("DROP TABLE SuffixTable", 0);
+            }
+            using (ProgramMainForm form = new ProgramMainForm())
+            {
+                Assert.Equal("7", Env.Scalar(form.db1, "SELECT version FROM version WHERE id = 1"));
+                Assert.Equal("ABCDE", Env.Scalar(form.db1, "SELECT group_concat(Letter, '') FROM SuffixTable"));
+            }
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace RaldeVex
             SetTextComponent();
             Icon = changes.icon;
             BackgroundImage = new Bitmap(changes.bg);
-            foreach (Label label in new Label[] { brandLabel, codeLabel, nameLabel, quantityLabel, numberLabel, clientLabel, registrationLabel })
+            foreach (Label label in new Label[] { brandLabel, codeLabel, nameLabel, quantityLabel })
             {
                 label.ForeColor = changes.color_middle;
             }

@@ -28,7 +28,7 @@ namespace RaldeVex.Tests
         static Env()
         {
             Directory.SetCurrentDirectory(Bin);
-            Properties.all.Default.updateAddress = "http://127.0.0.1:9/";
+            Properties.all.Default["updateAddress"] = "http://127.0.0.1:9/";
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace RaldeVex.Tests
                 using (ProgramMainForm form = Env.Start())
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    Properties.all.Default.updateAddress = "http://127.0.0.1:" + port + "/";
+                    Properties.all.Default["updateAddress"] = "http://127.0.0.1:" + port + "/";
                     for (int i = 0; i < 50 && !Listening(port); i++)
                         Thread.Sleep(100);
                     new Actualization().CheckForUpdate(form.db);
@@ -50,7 +50,7 @@ namespace RaldeVex.Tests
             finally
             {
                 http.Kill();
-                Properties.all.Default.updateAddress = "http://127.0.0.1:9/";
+                Properties.all.Default["updateAddress"] = "http://127.0.0.1:9/";
             }
         }
 

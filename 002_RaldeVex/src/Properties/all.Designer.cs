@@ -276,14 +276,11 @@ namespace RaldeVex.Properties {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://update.paint-updates.example/")]
         public string updateAddress {
             get {
                 return ((string)(this["updateAddress"]));
-            }
-            set {
-                this["updateAddress"] = value;
             }
         }
     }

@@ -1329,6 +1329,8 @@ namespace RaldeVex
 
         public void PrintPage(PrinterSettings printerSettings)
         {
+            // The label is drawn; its Graphics is released before the bitmap is replaced.
+            g.Dispose();
             PrintDocument document = new PrintDocument();
             document.PrinterSettings = printerSettings;
             document.DefaultPageSettings.Margins.Bottom = 0;

@@ -707,6 +707,7 @@ namespace RaldeVex {
 			System.Drawing.Bitmap myBitmap = new System.Drawing.Bitmap(5, 5);
 			System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(myBitmap);
 			g.Clear(color);
+			g.Dispose();
 			String path = System.Drawing.ColorTranslator.ToHtml(color) + ".jpg";
 			// This strips the leading '#' from the hex form so it can be used as a file name.
 			path = path.Substring(1);
@@ -812,6 +813,8 @@ namespace RaldeVex {
 		}
 
 		public static void PrintPage(System.Drawing.Printing.PrinterSettings printerSettings) {
+			// The label is drawn; its Graphics is released before the bitmap is replaced.
+			g.Dispose();
 			System.Drawing.Printing.PrintDocument myPrintDoc = new System.Drawing.Printing.PrintDocument();
 			myPrintDoc.PrinterSettings = printerSettings;
 			// The margins are set to zero so the bitmap's origin lines up with the label's edge.

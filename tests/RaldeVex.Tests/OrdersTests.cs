@@ -38,6 +38,19 @@ namespace RaldeVex.Tests
                 Env.Click(form, "addToOrderButton_Click");
                 Assert.Equal(new[] { Resource.L268 }, dialogs.Messages);
                 Assert.Equal(2, new Order { id = 1 }.GetRecipes().Length);
+
+                Env.Get<TextBox>(form, "orderNumberTextBox").Text = "Z/2";
+                Env.Get<TextBox>(form, "clientTextBox").Text = "Lack Sud";
+                Env.Click(form, "addToOrderButton_Click");
+                System.IO.File.Delete("order.pdf");
+                Env.ClickOpening(form, "printOrdersMenuItem_Click");
+                string text = Env.PdfText("order.pdf");
+                foreach (string expected in new[] { "Z/1", "Garage Nord", "Z/2", "Lack Sud", "Black", "Ibis", "835 GL", "2345" })
+                    Assert.Contains(expected, text);
+
+                Env.Click(form, "deleteOrderButton_Click");
+                Env.ClickOpening(form, "printOrdersMenuItem_Click");
+                Assert.DoesNotContain("Lack Sud", Env.PdfText("order.pdf"));
             }
         }
     }

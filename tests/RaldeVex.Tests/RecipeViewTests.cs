@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using RaldeVex.Languages;
@@ -52,6 +53,18 @@ namespace RaldeVex.Tests
                 string text = Env.PdfText("recipe.pdf");
                 foreach (string expected in new[] { "AUDI", "LY9B", "Black", "matt", "2001/2010", "mixed", "GL10", "870 GL", "835 GL", "2050", Resource.L127 })
                     Assert.Contains(expected, text);
+
+                dialogs.Other = Dialogs.Print;
+                int jobs = Env.PrintJobs();
+                Env.Click(form, "labelButton_Click");
+                Assert.Equal(jobs + 1, Env.PrintJobs());
+
+                form.Show();
+                Rectangle swatch = grid.GetCellDisplayRectangle(0, 0, false);
+                Env.Call(form, "recipeGrid_MouseMove", grid, new MouseEventArgs(MouseButtons.None, 0, swatch.X + 5, swatch.Y + 5, 0));
+                ColorPopup popup = Application.OpenForms.OfType<ColorPopup>().Single();
+                Assert.Equal(grid.Rows[0].Cells[0].Style.BackColor, popup.BackColor);
+                popup.Close();
             }
         }
     }

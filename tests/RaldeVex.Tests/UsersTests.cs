@@ -38,6 +38,17 @@ namespace RaldeVex.Tests
                 Assert.True(new User(2).Login());
                 form.RefreshTitle();
                 Assert.EndsWith("(" + Resource.L278 + ": anna)", form.Text);
+
+                dialogs.Other = window => Type(window, "renewed");
+                Env.Click(form, "passwordMenuItem_Click");
+                Assert.True(new User(2).Login());
+                Assert.Equal(Functions.StringToMD5("renewed"), new User(2).password);
+
+                ToolStripComboBox users = Env.Get<ToolStripComboBox>(form, "usersComboBox");
+                Env.Click(form, "usersMenuItem_DropDownOpening");
+                users.SelectedIndex = 1;
+                Env.Click(form, "deleteUserMenuItem_Click");
+                Assert.Equal("admin", Env.Scalar(form.db1, "SELECT group_concat(name) FROM Users"));
             }
         }
 

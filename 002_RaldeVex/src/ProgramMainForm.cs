@@ -145,27 +145,28 @@ namespace RaldeVex
             foreach (Toner toner in color.TonerList)
             {
                 toner.IsWaxCalculated = color.IsWaxCalculated;
-                total = AddRecipeRow(toner.AcrylicCode, toner.Amount, toner.GetTonerColor(), total);
+                total = AddRecipeRow(toner, toner.Amount, total);
             }
             if (color.IsWaxCalculated)
             {
                 object[] wax = color.GetWaxToner();
-                total = AddRecipeRow((string)wax[2], (float)wax[3], new Toner(color.Sys, (string)wax[2], 0, 0, 0).GetTonerColor(), total);
+                total = AddRecipeRow(new Toner(color.Sys, (string)wax[2], 0, 0, 0), (float)wax[3], total);
             }
             int totalRow = recipeGrid.Rows.Add("", Resource.L127, Math.Round(total, 1), "", "", Math.Round(total, 1), Math.Round(total, 1));
             recipeGrid.Rows[totalRow].Cells[4].Value = TotalOf(4);
             recipeGrid.Rows[totalRow].Cells[3].Value = TotalOf(3);
         }
 
-        private double AddRecipeRow(string code, float grams, Color swatch, double total)
+        private double AddRecipeRow(Toner toner, float grams, double total)
         {
+            string code = toner.AcrylicCode;
             double amount = Math.Round((double)grams, 1);
             total += amount;
-            DataBaseManager.DataBaseResult density = db.DataBaseQuery("SELECT D.D FROM Density D, LandeDexCodes A WHERE A.LandeDexCode=@p0 AND A.Code1=D.Color", 1, code);
             DataBaseManager.DataBaseResult price = db1.DataBaseQuery("SELECT T.Price FROM LandeDexCodes A, TonerPrices T WHERE A.LandeDexCode=@p0 AND A.Code1=T.Code", 1, code);
-            double litres = density.TableLength == 0 ? 0 : grams / 1000d / double.Parse(density.TableData[0, 0]);
+            double litres = grams / 1000d / toner.GetTonerDensity();
             double cost = price.TableLength == 0 ? 0 : litres * double.Parse(price.TableData[0, 0]);
             int row = recipeGrid.Rows.Add("", code, amount, Math.Round(litres, 3), Math.Round(cost, 2), Math.Round(total, 1), Math.Round(total, 1));
+            Color swatch = toner.GetTonerColor();
             recipeGrid.Rows[row].Cells[0].Style.BackColor = swatch;
             recipeGrid.Rows[row].Cells[0].Style.SelectionBackColor = swatch;
             return total;

@@ -148,6 +148,32 @@ namespace RaldeVex.Tests
         }
     
         [Fact]
+        public void ImportKeepsEmptyFieldsAndGivesEachColourItsOwnLines()
+        {
+            using (ProgramMainForm form = Env.Start())
+            using (Dialogs dialogs = new Dialogs())
+            using (CustomColorsWindow window = new CustomColorsWindow(form))
+            {
+                const string recipe = "<Recipe><Quality>1</Quality><Lead>0</Lead>"
+                    + "<Recipeline><Line>1</Line><Code>{0}</Code><Weight>{1}</Weight></Recipeline>"
+                    + "<Recipeline><Line>2</Line><Code>{2}</Code><Weight>{3}</Weight></Recipeline></Recipe>";
+                string xml = Path.Combine(Path.GetTempPath(), "raldevex-empty-fields.xml");
+                File.WriteAllText(xml, "<CustomColors><CustomColor><Brandcode>BMW</Brandcode><Colorcode>475</Colorcode><Name>Black</Name>"
+                    + "<OtherInfo>pearl</OtherInfo><Year>2001/2010</Year><Remark></Remark><WAX>False</WAX><System>GL10</System>"
+                    + string.Format(recipe, "870 GL", 400, "503 GL", 100) + "</CustomColor>"
+                    + "<CustomColor><Brandcode>FORD</Brandcode><Colorcode>P7</Colorcode><Name>White</Name>"
+                    + "<OtherInfo /><Year>2001/2010</Year><Remark>mixed</Remark><WAX>False</WAX><System>GL10</System>"
+                    + string.Format(recipe, "101 GL", 900, "835 GL", 5) + "</CustomColor></CustomColors>");
+                dialogs.Other = dialog => Dialogs.ChooseFile(dialog, xml);
+                Env.Click(window, "importButton_Click");
+                Assert.Contains(Resource.L146, dialogs.Messages);
+                Assert.Equal("475|pearl||870 GL,503 GL;P7||mixed|101 GL,835 GL", Env.Scalar(form.db1,
+                    "SELECT group_concat(Colorcode||'|'||OtherInfo||'|'||Remark||'|'||(SELECT group_concat(Code) FROM (SELECT L.Code FROM CustomRecipe R, CustomRecipeline L "
+                    + "WHERE R.ColorID=C.ColorID AND L.RecipeID=R.RecipeID ORDER BY L.Line)), ';') FROM CustomColor C"));
+            }
+        }
+
+        [Fact]
         public void RecalculateTonersScalesTheRecipeToTheQuantityInLitres()
         {
             using (ProgramMainForm form = Env.Start())

@@ -349,12 +349,13 @@ namespace RaldeVex.Customs
         {
             // ReadElementContentAsString moves the reader past the element. The callers therefore
             // test several names in a row within one loop pass, and each test sees whatever node
-            // the previous read left behind.
+            // the previous read left behind. Null when the reader is not on that element; an empty
+            // element gives "".
             if (reader.NodeType == XmlNodeType.Element &&
                    reader.Name == name)
                 return reader.ReadElementContentAsString();
             else
-                return "";
+                return null;
         }
 
         private void ReadRecipelineTree(XmlReader reader, string recipeId)
@@ -366,17 +367,17 @@ namespace RaldeVex.Customs
                 string valueElement = "";
 
                 valueElement=ReadElementValue(reader, "Line");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += SqlNumber(valueElement) + ",";
 
                 valueElement = ReadElementValue(reader, "Code");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += "'" + EscapeSql(valueElement) + "',";
 
                 valueElement = ReadElementValue(reader, "Weight");
                 // A decimal comma is turned into a point before parsing, so "1,5" is stored as
                 // 1.5.
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += SqlNumber(valueElement.Replace(',', '.'));
 
                 // A recipe line is inserted only when its closing tag is seen. A file that ends
@@ -403,11 +404,11 @@ namespace RaldeVex.Customs
                 string valueElement = "";
 
                 valueElement = ReadElementValue(reader, "Quality");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += SqlNumber(valueElement) + ",";
 
                 valueElement = ReadElementValue(reader, "Lead");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += SqlNumber(valueElement);
 
                 if (reader.NodeType == XmlNodeType.Element &&
@@ -433,8 +434,7 @@ namespace RaldeVex.Customs
 
         private void ReadCustomColorTree(XmlReader reader)
         {
-            // A value is appended only when its element is non-empty. An empty field therefore
-            // drops a column, and the VALUES list no longer lines up with the column list.
+            // A value is appended for each element that is there; an empty one gives ''.
             string sql = "INSERT INTO CustomColor (Brandcode, Colorcode, Name, OtherInfo, Year, Remark, Wax,Sys) VALUES (";
 
             while (reader.Read())
@@ -442,32 +442,32 @@ namespace RaldeVex.Customs
                 string valueElement = "";
 
                 valueElement = ReadElementValue(reader, "Brandcode");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += "'" + EscapeSql(valueElement) + "',";
 
                 valueElement = ReadElementValue(reader, "Colorcode");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += "'" + EscapeSql(valueElement) + "',";
 
                 valueElement = ReadElementValue(reader, "Name");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += "'" + EscapeSql(valueElement) + "',";
 
                 valueElement = ReadElementValue(reader, "OtherInfo");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += "'" + EscapeSql(valueElement) + "',";
 
                 valueElement = ReadElementValue(reader, "Year");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += "'" + EscapeSql(valueElement) + "',";
 
                 valueElement = ReadElementValue(reader, "Remark");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql += "'" + EscapeSql(valueElement) + "',";
 
                 // Any value other than "False", including "True", is stored as 1.
                 valueElement = ReadElementValue(reader, "WAX");
-                if (valueElement != "")
+                if (valueElement != null)
                 {
                     if (valueElement == "False")
                         sql += "0,";
@@ -476,7 +476,7 @@ namespace RaldeVex.Customs
                 }
 
                 valueElement = ReadElementValue(reader, "System");
-                if (valueElement != "")
+                if (valueElement != null)
                     sql = sql + "'" + EscapeSql(valueElement) + "'";
 
                 if (reader.NodeType == XmlNodeType.Element &&

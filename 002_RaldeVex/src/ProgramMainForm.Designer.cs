@@ -190,8 +190,6 @@ namespace RaldeVex
             this.MinimumSize = new System.Drawing.Size(changesMain.minimumSizeX, changesMain.minimumSizeY);
             this.Name = "ProgramMainForm";
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.Move += new System.EventHandler(this.ProgramMainForm_Move);
-            this.Shown += new System.EventHandler(this.ProgramMainForm_Move);
             ((System.ComponentModel.ISupportInitialize)(this.quantityNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.recipeGrid)).EndInit();
             this.ResumeLayout(false);

@@ -22,7 +22,6 @@ namespace RaldeVex
         public string s_color = "";
 
         private CustomColorsContainer customColors;
-        private DataGridMouseMove mouseMove = new DataGridMouseMove();
 
         public ProgramMainForm()
         {
@@ -40,7 +39,6 @@ namespace RaldeVex
             marketingLabel.Visible = changes.marketingBlock;
             marketingLabel.ForeColor = changes.marketingBlockFontColor;
             marketingLabel.Text = string.Join("|", Array.FindAll(changes.prod_infoA1, name => name != ""));
-            mouseMove.AddCol(0);
 
             new Actualization().CheckUserFiles(db1);
             db.DBConnect();
@@ -223,14 +221,18 @@ namespace RaldeVex
                 "", recipeGrid, Properties.all.Default.label, false, "", Properties.all.Default.labelInfo, Properties.all.Default.labelInfo2, Properties.all.Default.recipeLabel);
         }
 
+        /// <summary>
+        /// A popup closes for good once the mouse leaves it, so each hover over a swatch gets a new
+        /// one, placed from where the window is now.
+        /// </summary>
         private void recipeGrid_MouseMove(object sender, MouseEventArgs e)
         {
-            mouseMove.GetMovedCellParams(recipeGrid, e);
-        }
-
-        private void ProgramMainForm_Move(object sender, EventArgs e)
-        {
+            if (recipeGrid.HitTest(e.X, e.Y).ColumnIndex != 0)
+                return;
+            DataGridMouseMove mouseMove = new DataGridMouseMove();
+            mouseMove.AddCol(0);
             mouseMove.SetFormParams(this, recipeGrid);
+            mouseMove.GetMovedCellParams(recipeGrid, e);
         }
         #endregion
 

@@ -59,12 +59,16 @@ namespace RaldeVex.Tests
                 Env.Click(form, "labelButton_Click");
                 Assert.Equal(jobs + 1, Env.PrintJobs());
 
+                // A popup closes once the mouse leaves it; each hover shows a new one.
                 form.Show();
-                Rectangle swatch = grid.GetCellDisplayRectangle(0, 0, false);
-                Env.Call(form, "recipeGrid_MouseMove", grid, new MouseEventArgs(MouseButtons.None, 0, swatch.X + 5, swatch.Y + 5, 0));
-                ColorPopup popup = Application.OpenForms.OfType<ColorPopup>().Single();
-                Assert.Equal(grid.Rows[0].Cells[0].Style.BackColor, popup.BackColor);
-                popup.Close();
+                foreach (int row in new[] { 0, 1 })
+                {
+                    Rectangle swatch = grid.GetCellDisplayRectangle(0, row, false);
+                    Env.Call(form, "recipeGrid_MouseMove", grid, new MouseEventArgs(MouseButtons.None, 0, swatch.X + 5, swatch.Y + 5, 0));
+                    ColorPopup popup = Application.OpenForms.OfType<ColorPopup>().Single();
+                    Assert.Equal(grid.Rows[row].Cells[0].Style.BackColor, popup.BackColor);
+                    popup.Close();
+                }
             }
         }
     }

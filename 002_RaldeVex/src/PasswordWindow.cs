@@ -7,7 +7,8 @@ namespace RaldeVex
 {
     /// <summary>
     /// Asks for one password. With check, Yes only when the MD5 of the entry equals the stored
-    /// hash (an empty stored password takes an empty entry); without it, Yes when confirmed.
+    /// hash (an empty stored password takes an empty entry), else says the password is wrong;
+    /// without it, Yes when confirmed.
     /// </summary>
     public partial class PasswordWindow : Form
     {
@@ -44,7 +45,10 @@ namespace RaldeVex
                 return;
             }
             bool empty = password == "" && returnText == "";
-            DialogResult = (empty || Functions.StringToMD5(returnText) == password) ? DialogResult.Yes : DialogResult.No;
+            bool match = empty || Functions.StringToMD5(returnText) == password;
+            if (!match)
+                MessageBox.Show(Resource.L286, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            DialogResult = match ? DialogResult.Yes : DialogResult.No;
         }
     }
 }

@@ -12,6 +12,10 @@ namespace RaldeVex
             {
                 components.Dispose();
             }
+            // Mono leaves a menu's drop-down, with the text box it holds, to the finalizer, which
+            // lays it out with fonts already gone.
+            if (disposing)
+                usersMenuItem.DropDown.Dispose();
             base.Dispose(disposing);
         }
 

@@ -152,7 +152,7 @@ namespace RaldeVex.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!form.Visible || !form.Modal)
+                if (!form.Visible || !form.Modal || !form.Enabled)
                     continue;
                 if (form.GetType().Name == "MessageBoxForm")
                 {

@@ -32,11 +32,16 @@ namespace RaldeVex.Tests
                 user.password = Functions.StringToMD5("secret");
                 user.Save();
 
+                ToolStripComboBox users = Env.Get<ToolStripComboBox>(form, "usersComboBox");
+                Env.Click(form, "usersMenuItem_DropDownOpening");
+                users.SelectedIndex = 1;
+                string title = form.Text;
                 dialogs.Other = window => Type(window, "wrong");
-                Assert.False(new User(2).Login());
+                Env.Click(form, "loginMenuItem_Click");
+                Assert.Contains(Resource.L286, dialogs.Messages);
+                Assert.Equal(title, form.Text);
                 dialogs.Other = window => Type(window, "secret");
-                Assert.True(new User(2).Login());
-                form.RefreshTitle();
+                Env.Click(form, "loginMenuItem_Click");
                 Assert.EndsWith("(" + Resource.L278 + ": anna)", form.Text);
 
                 dialogs.Other = window => Type(window, "renewed");
@@ -44,7 +49,6 @@ namespace RaldeVex.Tests
                 Assert.True(new User(2).Login());
                 Assert.Equal(Functions.StringToMD5("renewed"), new User(2).password);
 
-                ToolStripComboBox users = Env.Get<ToolStripComboBox>(form, "usersComboBox");
                 Env.Click(form, "usersMenuItem_DropDownOpening");
                 users.SelectedIndex = 1;
                 Env.Click(form, "deleteUserMenuItem_Click");

@@ -227,7 +227,8 @@ namespace RaldeVex
         /// </summary>
         private void recipeGrid_MouseMove(object sender, MouseEventArgs e)
         {
-            if (recipeGrid.HitTest(e.X, e.Y).ColumnIndex != 0)
+            DataGridView.HitTestInfo hit = recipeGrid.HitTest(e.X, e.Y);
+            if (hit.ColumnIndex != 0 || hit.RowIndex < 0 || recipeGrid.Rows[hit.RowIndex].Cells[0].Style.BackColor.IsEmpty)
                 return;
             DataGridMouseMove mouseMove = new DataGridMouseMove();
             mouseMove.AddCol(0);

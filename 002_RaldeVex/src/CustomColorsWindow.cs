@@ -392,7 +392,7 @@ namespace RaldeVex
                 return;
             }
             // The total row can't be removed.
-            if (tonersDataGridView.Rows[tonersDataGridView.SelectedRows[0].Index].Cells[1].Value.ToString() == Resource.L127)
+            if (tonersDataGridView.SelectedRows.Count == 0 || tonersDataGridView.Rows[tonersDataGridView.SelectedRows[0].Index].Cells[1].Value.ToString() == Resource.L127)
             {
                 return;
             }
@@ -544,14 +544,24 @@ namespace RaldeVex
             }
 
             // TonerList is rebuilt from the grid, so grid edits become the recipe. Amounts are
-            // read from the one-decimal Amount column.
+            // read from the one-decimal Amount column. With wax on, the wax row is left out and
+            // each amount shown without its wax share is taken back to the toner's whole amount.
+            string waxToner = CurrentlyEditedCustomColor.IsWaxCalculated ? CurrentlyEditedCustomColor.GetWaxToner()[0].ToString() : null;
             CurrentlyEditedCustomColor.TonerList.Clear();
             for (int row = 0; row < tonerRows; row++)
             {
+                if (tonersDataGridView.Rows[row].Cells[0].Value.ToString() == waxToner)
+                {
+                    continue;
+                }
                 Toner toner = AddTonerView(
                     tonersDataGridView.Rows[row].Cells[2].Value.ToString(),
                     tonersDataGridView.Rows[row].Cells[3].Value.ToString(),
                     customColorsDataGridView.Rows[customColorsDataGridView.SelectedRows[0].Index].Cells[8].Value.ToString());
+                if (waxToner != null)
+                {
+                    toner.Amount /= 1 - toner.WaxPercentFromToner;
+                }
                 CurrentlyEditedCustomColor.TonerList.Add(toner);
             }
             // Scaling is applied to the rebuilt list, and the grid is then redrawn from it.
@@ -637,6 +647,10 @@ namespace RaldeVex
         private void refreshEffectBinderButton_Click(object sender, EventArgs e)
         {
             // Applies the radio choice and redraws the list, which adds or drops the wax row.
+            if (CurrentlyEditedCustomColor == null)
+            {
+                return;
+            }
             CurrentlyEditedCustomColor.IsWaxCalculated = yesRadioButton.Checked;
             refreshTonerList(CurrentlyEditedCustomColor);
         }
@@ -748,6 +762,11 @@ namespace RaldeVex
             // Saving first runs the Go step, so the stored recipe is the grid's toners scaled to
             // the chosen quantity.
             goQuantityButton_Click(sender, e);
+            // Go enables Save even when no colour is chosen; then there is nothing to save.
+            if (CurrentlyEditedCustomColor == null)
+            {
+                return;
+            }
 
             int[] recipes = CurrentlyEditedCustomColor.GetColorRecipes();
             int recipeId = 0;
@@ -860,15 +879,24 @@ namespace RaldeVex
                 tonerRows = tonersDataGridView.RowCount - 1;
             }
 
-            // TonerList is rebuilt from the grid, without scaling, before the dialog opens.
-            // Cancelling the dialog leaves the rebuilt list in place.
+            // TonerList is rebuilt from the grid, without scaling, before the dialog opens, the
+            // same way as in Go. Cancelling the dialog leaves the rebuilt list in place.
+            string waxToner = CurrentlyEditedCustomColor.IsWaxCalculated ? CurrentlyEditedCustomColor.GetWaxToner()[0].ToString() : null;
             CurrentlyEditedCustomColor.TonerList.Clear();
             for (int row = 0; row < tonerRows; row++)
             {
+                if (tonersDataGridView.Rows[row].Cells[0].Value.ToString() == waxToner)
+                {
+                    continue;
+                }
                 Toner toner = AddTonerView(
                     tonersDataGridView.Rows[row].Cells[2].Value.ToString(),
                     tonersDataGridView.Rows[row].Cells[3].Value.ToString(),
                     customColorsDataGridView.Rows[customColorsDataGridView.SelectedRows[0].Index].Cells[8].Value.ToString());
+                if (waxToner != null)
+                {
+                    toner.Amount /= 1 - toner.WaxPercentFromToner;
+                }
                 CurrentlyEditedCustomColor.TonerList.Add(toner);
             }
 
@@ -891,10 +919,10 @@ namespace RaldeVex
         {
             // Writes prnt.htm in the current directory, replacing any earlier copy, then opens it
             // with the default program for .htm files.
+            DataGridViewRow selected = customColorsDataGridView.SelectedRows[0];
             File.Delete("prnt.htm");
             FileStream stream = new FileStream("prnt.htm", FileMode.Create, FileAccess.Write);
             StreamWriter writer = new StreamWriter(stream);
-            DataGridViewRow selected = customColorsDataGridView.SelectedRows[0];
 
             writer.WriteLine("<html><head><title>LandeDex</title><meta http-equiv='Content-Type' content='text/html; charset=utf-8'></head><body>");
             writer.WriteLine("<div style=\"width: 100%\">");
@@ -1100,7 +1128,10 @@ namespace RaldeVex
         private void DrawString(string text, int size, int x, int y)
         {
             // Size is in points. This requires g to be set by the current label method.
-            g.DrawString(text, new Font("Arial", (float)size), Brushes.Black, new PointF(x, y));
+            using (Font font = new Font("Arial", (float)size))
+            {
+                g.DrawString(text, font, Brushes.Black, new PointF(x, y));
+            }
         }
 
         private void Print1Page_100(PrinterSettings printerSettings)
@@ -1345,12 +1376,13 @@ namespace RaldeVex
                 // label's myBitmap before the next Print…Page method replaces it.
                 document.Print();
             }
-            catch (Exception)
+            catch (Exception exception)
             {
-                // Any exception from printing ends here with only a console line, and the caller
-                // gets no error.
-                Console.WriteLine("Error: No Printer Installed");
+                // Any exception from printing ends here; the user is told why.
+                MessageBox.Show("Error: " + exception.Message);
             }
+            // The label has been printed; its bitmap is released before the next one replaces it.
+            myBitmap.Dispose();
         }
 
         private void OnPrintPage(object sender, PrintPageEventArgs ppea)
@@ -1366,10 +1398,11 @@ namespace RaldeVex
             ComboBox combo = e.Control as ComboBox;
             if (tonersDataGridView.CurrentCell.ColumnIndex == 2 && e.Control is ComboBox)
             {
-                // Editing controls are reused between cells, so the handler is removed before it
-                // is added to keep a single Enter subscription.
+                // Editing controls are reused between cells, so the handlers are removed before
+                // they are added to keep a single subscription of each.
                 combo.Enter -= new EventHandler(ctl_Enter);
                 combo.Enter += new EventHandler(ctl_Enter);
+                combo.SelectedIndexChanged -= new EventHandler(LastColumnComboSelectionChanged);
                 combo.SelectedIndexChanged += new EventHandler(LastColumnComboSelectionChanged);
             }
             // The editing control takes the grid's default background instead of the cell's own

@@ -58,6 +58,10 @@ namespace RaldeVex.Tests
             {
                 Env.Click(window, "addButton_Click");
                 Assert.Equal(new[] { Resource.L143 }, dialogs.Messages);
+                // With no colour chosen, Go, Save and the wax refresh have nothing to work on.
+                Env.Click(window, "goQuantityButton_Click");
+                Env.Click(window, "saveButton_Click");
+                Env.Click(window, "refreshEffectBinderButton_Click");
 
                 AddColor(window, "AUDI", "LY9B", "Black", "matt");
                 Assert.Equal("AUDI|LY9B|Black|matt|2001/2010|mixed|0|GL10",
@@ -148,6 +152,24 @@ namespace RaldeVex.Tests
         }
     
         [Fact]
+        public void SavingWithWaxKeepsTheTonersAndTheirProportions()
+        {
+            using (ProgramMainForm form = Env.Start())
+            using (CustomColorsWindow window = new CustomColorsWindow(form))
+            {
+                // 400 g at 1.00 kg/l and 612 g at 1.02 kg/l make 1 l; their wax shares are 0.25 and 0.21.
+                window.quantityNumericUpDown.Value = 1;
+                AddColor(window, "AUDI", "LY9B", "Black", "matt");
+                SaveRecipe(window, "870 GL", 400, "503 GL", 612);
+                Env.Get<RadioButton>(window, "yesRadioButton").Checked = true;
+                Env.Click(window, "refreshEffectBinderButton_Click");
+                Env.Click(window, "saveButton_Click");
+                Env.Click(window, "saveButton_Click");
+                Assert.Equal("870 GL:400.0|503 GL:612.0", Env.Scalar(form.db1, "SELECT group_concat(Code||':'||printf('%.1f', Weight), '|') FROM (SELECT * FROM CustomRecipeline ORDER BY Line)"));
+            }
+        }
+
+        [Fact]
         public void ImportKeepsEmptyFieldsAndGivesEachColourItsOwnLines()
         {
             using (ProgramMainForm form = Env.Start())
@@ -161,15 +183,22 @@ namespace RaldeVex.Tests
                 File.WriteAllText(xml, "<CustomColors><CustomColor><Brandcode>BMW</Brandcode><Colorcode>475</Colorcode><Name>Black</Name>"
                     + "<OtherInfo>pearl</OtherInfo><Year>2001/2010</Year><Remark></Remark><WAX>False</WAX><System>GL10</System>"
                     + string.Format(recipe, "870 GL", 400, "503 GL", 100) + "</CustomColor>"
+                    + "<CustomColor><Brandcode>AUDI</Brandcode><Colorcode>LY9B</Colorcode><Name>Black</Name>"
+                    + "<OtherInfo>matt</OtherInfo><Year>2001/2010</Year><Remark>mixed</Remark><WAX>False</WAX><System>GL10</System><Recipe /></CustomColor>"
                     + "<CustomColor><Brandcode>FORD</Brandcode><Colorcode>P7</Colorcode><Name>White</Name>"
                     + "<OtherInfo /><Year>2001/2010</Year><Remark>mixed</Remark><WAX>False</WAX><System>GL10</System>"
-                    + string.Format(recipe, "101 GL", 900, "835 GL", 5) + "</CustomColor></CustomColors>");
+                    + string.Format(recipe, "101 GL", 900, "835 GL", 5) + "</CustomColor>"
+                    + "<CustomColor><Brandcode>VW</Brandcode><Colorcode>X1</Colorcode><Name>Grey</Name>"
+                    + "<OtherInfo>solid</OtherInfo><Year>2001/2010</Year><Remark>mixed</Remark><WAX>False</WAX><System>GL10</System>"
+                    + "<Recipe><Quality>2</Quality><Lead>1</Lead></Recipe></CustomColor></CustomColors>");
                 dialogs.Other = dialog => Dialogs.ChooseFile(dialog, xml);
                 Env.Click(window, "importButton_Click");
                 Assert.Contains(Resource.L146, dialogs.Messages);
-                Assert.Equal("475|pearl||870 GL,503 GL;P7||mixed|101 GL,835 GL", Env.Scalar(form.db1,
-                    "SELECT group_concat(Colorcode||'|'||OtherInfo||'|'||Remark||'|'||(SELECT group_concat(Code) FROM (SELECT L.Code FROM CustomRecipe R, CustomRecipeline L "
-                    + "WHERE R.ColorID=C.ColorID AND L.RecipeID=R.RecipeID ORDER BY L.Line)), ';') FROM CustomColor C"));
+                Assert.Equal("475|pearl||870 GL,503 GL;LY9B|matt|mixed|;P7||mixed|101 GL,835 GL;X1|solid|mixed|", Env.Scalar(form.db1,
+                    "SELECT group_concat(Colorcode||'|'||OtherInfo||'|'||Remark||'|'||ifnull((SELECT group_concat(Code) FROM (SELECT L.Code FROM CustomRecipe R, CustomRecipeline L "
+                    + "WHERE R.ColorID=C.ColorID AND L.RecipeID=R.RecipeID ORDER BY L.Line)), ''), ';') FROM CustomColor C"));
+                // An empty Recipe element has no recipe; one without lines keeps its quality and lead.
+                Assert.Equal("475:1/0,P7:1/0,X1:2/1", Env.Scalar(form.db1, "SELECT group_concat(C.Colorcode||':'||R.Quality||'/'||R.Lead) FROM CustomRecipe R, CustomColor C WHERE R.ColorID=C.ColorID"));
             }
         }
 
@@ -199,9 +228,12 @@ namespace RaldeVex.Tests
                 // Wax values "0" and "0,012" are shares of 0.25 and 0.21.
                 color.TonerList.Add(new Toner("GL10", "870 GL", 100, 0, 0));
                 color.TonerList.Add(new Toner("GL10", "101 GL", 100, 0, 0));
+                // The reducer has no wax value, so it keeps its whole amount.
+                color.TonerList.Add(new Toner("GL10", "reducer", 10, 0, 0));
                 color.TonerList.ForEach(toner => toner.IsWaxCalculated = true);
                 Assert.Equal(75f, color.TonerList[0].Amount, 3);
                 Assert.Equal(79f, color.TonerList[1].Amount, 3);
+                Assert.Equal(10f, color.TonerList[2].Amount, 3);
                 object[] wax = color.GetWaxToner();
                 Assert.Equal(7, wax.Length);
                 Assert.Equal("005 GL", wax[0]);

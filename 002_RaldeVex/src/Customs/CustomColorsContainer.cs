@@ -148,7 +148,8 @@ namespace RaldeVex.Customs
 
             if(s_manuf == "" && s_code == "" && s_color == "")
             {
-				string myOptions = "";
+				// With no system setting on, every colour is loaded.
+				string myOptions = "SELECT * FROM CustomColor";
 
 				// If both setting groups are on, the LV check below runs second and its filter
 				// replaces this one.
@@ -201,12 +202,14 @@ namespace RaldeVex.Customs
 					myOptions = myOptions + "Name='" + EscapeSql(s_color) + "'";
                 }
 
-                if(s_manuf != "" || s_code != "" || s_color != "")
+                // The system filter, when a setting asks for one, is joined with AND. As on the
+                // unfiltered path, the LV filter replaces the basecoat one when both are on.
+                if(RaldeVex.Properties.all.Default.basecoat || RaldeVex.Properties.all.Default.zywica || RaldeVex.Properties.all.Default.lv || RaldeVex.Properties.all.Default.zywicaLV)
                 {
 					myOptions = myOptions + " AND ";
 				}
 
-				if((RaldeVex.Properties.all.Default.basecoat) || (RaldeVex.Properties.all.Default.zywica)){
+				if(((RaldeVex.Properties.all.Default.basecoat) || (RaldeVex.Properties.all.Default.zywica)) && !RaldeVex.Properties.all.Default.lv && !RaldeVex.Properties.all.Default.zywicaLV){
 					myOptions = myOptions + "Sys='GL10'";
 				}
 
@@ -398,6 +401,11 @@ namespace RaldeVex.Customs
         private void ReadRecipeTree(XmlReader reader, string colorId)
         {
             string sql = "INSERT INTO CustomRecipe (ColorID,Quality, Lead) VALUES (" + colorId + ",";
+            string recipeId = null;
+
+            // An empty Recipe element has no end tag and no recipe.
+            if (reader.IsEmptyElement)
+                return;
 
             while (reader.Read())
             {
@@ -411,8 +419,11 @@ namespace RaldeVex.Customs
                 if (valueElement != null)
                     sql += SqlNumber(valueElement);
 
-                if (reader.NodeType == XmlNodeType.Element &&
-                   reader.Name == "Recipeline")
+                // The CustomRecipe row is inserted once, with the values collected so far, at the
+                // first Recipeline start tag or, for a recipe without lines, at its end tag.
+                if (recipeId == null &&
+                    (reader.NodeType == XmlNodeType.Element && reader.Name == "Recipeline" ||
+                     reader.NodeType == XmlNodeType.EndElement && reader.Name == "Recipe"))
                 {
                     sql += ")";
                     Console.WriteLine(sql);
@@ -421,11 +432,11 @@ namespace RaldeVex.Customs
                     // The new RecipeID is found the same way: the highest ID after the insert is
                     // assumed to belong to the row just written.
                     DataBaseManager.DataBaseResult collected = db1.DataBaseQuery("SELECT RecipeID FROM CustomRecipe ORDER BY RecipeID DESC LIMIT 1", 1);
-
-                    // Recipeline handling starts when a Recipeline start tag is reached. At that
-                    // point the CustomRecipe row is inserted using the values collected so far.
-                    ReadRecipelineTree(reader, collected.TableData[0, 0]);
+                    recipeId = collected.TableData[0, 0];
                 }
+                if (reader.NodeType == XmlNodeType.Element &&
+                   reader.Name == "Recipeline")
+                    ReadRecipelineTree(reader, recipeId);
                 if (reader.NodeType == XmlNodeType.EndElement &&
                      reader.Name == "Recipe")
                     return;

@@ -127,9 +127,8 @@ namespace RaldeVex.Customs
                 return _waxValue;
             DataBaseManager.DataBaseResult err = DB.DataBaseQuery("Select Mixingcolor.aaa From Mixingcolor Where Mixingcolor.Code1 ='" + Escape(AcrylicCode) + "'", 1);
             float res = 0;
-            // This reads row 0 without checking the row count, so a code with no Mixingcolor row
-            // fails here.
-            string wax = err.TableData[0, 0];
+            // A code with no Mixingcolor row, such as the reducer, has no wax value.
+            string wax = err.TableLength == 0 ? "" : err.TableData[0, 0];
             // The stored wax value is matched as exact text with a comma decimal separator. Any
             // other value, including the same number with a dot, gives a wax share of 0.
             if (wax == "0") res = 0.25f;

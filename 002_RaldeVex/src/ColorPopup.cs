@@ -38,11 +38,13 @@ namespace RaldeVex
         }
         private void ColorPopup_Shown(object sender, EventArgs e)
         {
-            // Earlier popups are closed before this one is added, so only the newest stays open.
+            // Earlier popups are closed and let go before this one is added, so only the newest
+            // stays open and listed.
             foreach(Form f in shownForms)
             {
                 f.Close();
             }
+            shownForms.Clear();
             shownForms.Add(this);
         }
         private void ColorPopup_Leave(object sender, EventArgs e)

@@ -37,8 +37,8 @@ namespace RaldeVex {
 			helvetica14 = new Font(helvetica, 14);
 			helvetica16 = new Font(helvetica, 16);
 			// If the previous PDF can't be deleted, for example because it is open in a viewer,
-			// the constructor returns here with document still null. Recipe and Density both
-			// assume an open document.
+			// the constructor returns here with document still null, and Recipe and Density
+			// then write nothing.
 			try {
 				File.Delete(this.fileName);
 			} catch {
@@ -75,11 +75,11 @@ namespace RaldeVex {
 					companyPhone2 = Environment.NewLine + Languages.Resource.L69 + " " + Properties.CompanyInfo.Default.Phone;
 				}
 
-				// This replaces the value set above, so every PDF header carries this title, the
-				// recipe sheet included.
-				mainTitle = "Таблица плотностей LANDEDEX";
+				// The density table carries its own title; the other PDFs keep the one set above.
+				if (this.fileName == "density.pdf")
+					mainTitle = "Таблица плотностей LANDEDEX";
 				Paragraph FirstPara = new Paragraph(mainTitle, this.helvetica16);
-				Paragraph SecondPara = new Paragraph(companyName + Environment.NewLine + companyAddress + ", " + companyZipCode + " " + companyCity + ", " + companyCountry, this.helvetica12);
+				Paragraph SecondPara = new Paragraph(companyName + Environment.NewLine + companyAddress + ", " + companyZipCode + " " + companyCity + ", " + companyCountry + companyPhone2, this.helvetica12);
 				Paragraph ThirdPara = new Paragraph(Convert.ToString(DateTime.Now) + Environment.NewLine + Environment.NewLine + Environment.NewLine, this.helvetica9);
 
 				FirstPara.Alignment = 1;
@@ -108,10 +108,12 @@ namespace RaldeVex {
 
 		/// <summary>
 		/// Builds the recipe sheet in two tables: a three-column details table, then a four-column
-		/// component table. It always closes the document at the end, even after a
-		/// DocumentException, so one GetPdf instance produces one recipe.
+		/// component table. It always closes the document at the end, even after an exception,
+		/// so one GetPdf instance produces one recipe.
 		/// </summary>
 		public void Recipe(System.Windows.Forms.DataGridView recipe, string system, string brand, string effect, string code, string year, string name, string chipAt, string name2, string remark, string warning, string undercoat, string amount, string unit, string voc, System.Collections.Generic.List<int> Picograms, string history, string chipat_label, bool searchByColorbox, string reducerTranslate) {
+			if (document == null)
+				return;
 			try {
 				BaseFont helvetica = BaseFont.CreateFont(Directory.GetCurrentDirectory() + "\\arialuni.ttf", "Identity-H", true);
 				Font helvetica8 = new Font(helvetica, 8);
@@ -316,10 +318,10 @@ namespace RaldeVex {
 						}
 					}
 
-					// PdfPTable does not render an incomplete row, so blank cells pad the
-					// pictograms out to seven. With three images, four blanks are added. With
-					// seven or more, this loop adds nothing.
-					for (int j = 0; j < 7 - count; j++) {
+					// PdfPTable does not render an incomplete row, so blank cells pad the last
+					// row of pictograms out to seven. With three images, four blanks are added;
+					// with nine, five; with seven or fourteen, none.
+					for (int j = 0; j < (7 - count % 7) % 7; j++) {
 						cell = new PdfPCell(new Phrase(""));
 						cell.Border = 0;
 						table_p.AddCell(cell);
@@ -424,7 +426,7 @@ namespace RaldeVex {
 				table2.SpacingAfter = 20;
 
 				document.Add(table2);
-			} catch (DocumentException de) {
+			} catch (Exception de) {
 				System.Windows.Forms.MessageBox.Show(Languages.Resource.L231 + ": " + de.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 			// This line is outside the try, so the document is closed even when building the
@@ -437,6 +439,8 @@ namespace RaldeVex {
 		/// closes the document. Any failure is shown in a message box instead of being thrown.
 		/// </summary>
 		public void Density() {
+			if (document == null)
+				return;
 			try {
 				PdfPTable table = new PdfPTable(3);
 				table.TotalWidth = 500F;
@@ -587,13 +591,12 @@ namespace RaldeVex {
 				jarTable.AddCell(new Phrase("351", this.helvetica10));
 
 				document.Add(jarTable);
-
-				// The document is closed inside the try. If an exception is thrown earlier, it
-				// stays open and the message box is shown instead.
-				document.Close();
 			} catch (Exception e) {
 				System.Windows.Forms.MessageBox.Show(Languages.Resource.L216 + ": " + e.Message, Languages.Resource.L217, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
+			// The document is closed after the try, so a failed table still leaves the file
+			// closed.
+			document.Close();
 		}
 
 		/// <summary>
@@ -655,7 +658,7 @@ namespace RaldeVex {
 			foreach (int picogram in Picograms) {
 				int num = picogram;
 				if (picogram != 180)
-					m_streamWriter.WriteLine("<img src=pictograms/" + num.ToString() + ".bmp");
+					m_streamWriter.WriteLine("<img src=pictograms/" + num.ToString() + ".bmp>");
 			}
 			m_streamWriter.WriteLine("</td></tr>");
 			m_streamWriter.WriteLine("</table>");
@@ -718,6 +721,7 @@ namespace RaldeVex {
 				myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
 				myBitmap.Save(path, GetEncoder(System.Drawing.Imaging.ImageFormat.Jpeg), myEncoderParameters);
 			}
+			myBitmap.Dispose();
 			return "<img style=\"width: 70px; height: 18px; border: 1px solid black\" src=\"" + path + "\">";
 		}
 
@@ -809,7 +813,9 @@ namespace RaldeVex {
 		}
 
 		private static void DrawString(string text, int size, int x, int y) {
-			g.DrawString(text, new System.Drawing.Font("Arial", size), System.Drawing.Brushes.Black, new System.Drawing.Point(x, y));
+			using (System.Drawing.Font font = new System.Drawing.Font("Arial", size)) {
+				g.DrawString(text, font, System.Drawing.Brushes.Black, new System.Drawing.Point(x, y));
+			}
 		}
 
 		public static void PrintPage(System.Drawing.Printing.PrinterSettings printerSettings) {

@@ -39,15 +39,16 @@ namespace RaldeVex
         /// </summary>
         public void OpenDocument()
         {
-            // A delete failure only shows a message; the FileStream below then fails with an
-            // IOException, which the DocumentException handler does not catch.
-            deletePdf();
+            // A delete failure shows a message and nothing is written.
+            if (!deletePdf())
+                return;
 
+            FileStream stream = null;
             try
             {   
                 // FileMode.Create overwrites any existing file; the stream is closed when the
                 // document closes.
-                PdfWriter.GetInstance(pdf, new FileStream(fileName, FileMode.Create));
+                PdfWriter.GetInstance(pdf, stream = new FileStream(fileName, FileMode.Create));
                 pdf.Open();
                 AddHeader();
                 AddOrder();
@@ -59,6 +60,12 @@ namespace RaldeVex
             catch(DocumentException e)
             {
                  MessageBox.Show(Resource.L231 + ": " + e.Message,Resource.L217,MessageBoxButtons.OK,MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                // Closed here too, so an order that failed half-way leaves no file open.
+                if (stream != null)
+                    stream.Close();
             }
         }
 
@@ -74,7 +81,7 @@ namespace RaldeVex
             Font font = new Font(bf, size, bold?Font.BOLD:Font.NORMAL);
             return font;
         }
-        private void deletePdf()
+        private bool deletePdf()
         {
             try
             {
@@ -83,7 +90,9 @@ namespace RaldeVex
             catch
             {
                 MessageBox.Show(Resource.L230);
+                return false;
             }
+            return true;
         }
         private void AddHeader()
         {
@@ -93,12 +102,13 @@ namespace RaldeVex
             string companyCity = Properties.CompanyInfo.Default.City;
             string companyZipCode = Properties.CompanyInfo.Default.ZipCode;
             string companyCountry = Properties.CompanyInfo.Default.Country;
-            // companyPhone exists only inside this block and is never added to the header.
+            // The phone, when there is one, ends the company block.
+            string companyPhone = "";
             if(Properties.CompanyInfo.Default.Phone != ""){
-                string companyPhone = Environment.NewLine + Resource.L69 + " " + Properties.CompanyInfo.Default.Phone;
+                companyPhone = Environment.NewLine + Resource.L69 + " " + Properties.CompanyInfo.Default.Phone;
             }
             Paragraph p1 = new Paragraph(appName, GetFont(16, false) );
-            Paragraph p2 = new Paragraph(companyName + Environment.NewLine + companyAddress + ", " + companyZipCode + " " + companyCity + ", " + companyCountry, GetFont(12, false));
+            Paragraph p2 = new Paragraph(companyName + Environment.NewLine + companyAddress + ", " + companyZipCode + " " + companyCity + ", " + companyCountry + companyPhone, GetFont(12, false));
             // The three newlines leave blank space between the header and the first order.
             Paragraph p3 = new Paragraph(Convert.ToString(DateTime.Now) + Environment.NewLine + Environment.NewLine + Environment.NewLine, GetFont(9, false) );
             p1.Alignment = Element.ALIGN_CENTER;

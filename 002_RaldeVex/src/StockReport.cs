@@ -72,9 +72,10 @@ namespace RaldeVex
 
 
             Document doc = new Document();
+            FileStream stream = null;
             try
             {
-                iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream("StockReport.pdf", FileMode.Create));
+                iTextSharp.text.pdf.PdfWriter.GetInstance(doc, stream = new FileStream("StockReport.pdf", FileMode.Create));
                 doc.Open();
                 // The font file is loaded from the working directory, and Identity-H with
                 // embedding lets non-Latin characters print. If the file is missing, this throws
@@ -255,6 +256,10 @@ namespace RaldeVex
             }
             catch (Exception exp)
             {
+                // A report that failed half-way leaves its file closed, so the next one can
+                // replace it.
+                if (stream != null)
+                    stream.Close();
                 MessageBox.Show(Languages.Resource.L216+": " + exp.Message, Languages.Resource.L217, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -267,7 +272,7 @@ namespace RaldeVex
             // to be checked.
             for (i = vocGrid.Rows.Count - 1; i >=0; i--)
             {
-                if ((bool)vocGrid.Rows[i].Cells[5].FormattedValue == true)
+                if ((bool)vocGrid.Rows[i].Cells["check"].FormattedValue == true)
                 {
                     MainForm.db1.DataBaseQuery("DELETE FROM StockUpdateReport WHERE id=" + vocGrid.Rows[i].Cells["id"].Value.ToString(), 0);
                     vocGrid.Rows.RemoveAt(i);

@@ -66,9 +66,10 @@ namespace RaldeVex
             catch { MessageBox.Show(Languages.Resource.L219); return; } 
             //modyfikujemy pdf
             Document doc1 = new Document();
+            FileStream stream = null;
             try
             {
-                PdfWriter.GetInstance(doc1, new FileStream("VOCraport.pdf", FileMode.Create));
+                PdfWriter.GetInstance(doc1, stream = new FileStream("VOCraport.pdf", FileMode.Create));
                 doc1.Open(); //Open Document to write
                 // The font is read from the working directory. IDENTITY_H with embedding lets
                 // non-Latin characters from the resources print. A missing file throws and lands
@@ -250,6 +251,10 @@ namespace RaldeVex
             }
             catch (Exception ex)
             {
+                // A report that failed half-way leaves its file closed, so the next one can
+                // replace it.
+                if (stream != null)
+                    stream.Close();
                 MessageBox.Show(Languages.Resource.L216 + ": " + ex.Message, Languages.Resource.L217, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -64,6 +64,24 @@ namespace RaldeVex.Tests
         }
 
         /// <summary>
+        /// Runs ClickOpening while the handler's output file can't be replaced: a folder stands
+        /// under its name, as a file held open by a viewer stands on Windows.
+        /// </summary>
+        public static void ClickBlocked(object owner, string handler, string file)
+        {
+            File.Delete(file);
+            Directory.CreateDirectory(file);
+            try
+            {
+                ClickOpening(owner, handler);
+            }
+            finally
+            {
+                Directory.Delete(file);
+            }
+        }
+
+        /// <summary>
         /// Jobs that the printer stand-in (CUPS with cups-pdf) has been given so far.
         /// </summary>
         public static int PrintJobs()

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using RaldeVex.Languages;
 using Xunit;
@@ -47,6 +48,10 @@ namespace RaldeVex.Tests
                 string text = Env.PdfText("order.pdf");
                 foreach (string expected in new[] { "Z/1", "Garage Nord", "Z/2", "Lack Sud", "Black", "Ibis", "835 GL", "2345" })
                     Assert.Contains(expected, text);
+
+                // A PDF that can't be replaced is only reported.
+                Env.ClickBlocked(form, "printOrdersMenuItem_Click", "order.pdf");
+                Assert.Equal(Resource.L230, dialogs.Messages.Last());
 
                 Env.Click(form, "deleteOrderButton_Click");
                 Env.ClickOpening(form, "printOrdersMenuItem_Click");

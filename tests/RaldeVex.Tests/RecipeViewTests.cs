@@ -53,6 +53,9 @@ namespace RaldeVex.Tests
                 string text = Env.PdfText("recipe.pdf");
                 foreach (string expected in new[] { "AUDI", "LY9B", "Black", "matt", "2001/2010", "mixed", "GL10", "870 GL", "835 GL", "2050", Resource.L127 })
                     Assert.Contains(expected, text);
+                // A PDF that can't be replaced is only reported.
+                Env.ClickBlocked(form, "pdfButton_Click", "recipe.pdf");
+                Assert.Equal(Resource.L230, dialogs.Messages.Last());
 
                 dialogs.Other = Dialogs.Print;
                 int jobs = Env.PrintJobs();
@@ -68,6 +71,24 @@ namespace RaldeVex.Tests
                     ColorPopup popup = Application.OpenForms.OfType<ColorPopup>().Single();
                     Assert.Equal(grid.Rows[row].Cells[0].Style.BackColor, popup.BackColor);
                     popup.Close();
+                }
+                // Closed popups are let go.
+                Assert.Single((System.Collections.IList)typeof(ColorPopup).GetField("shownForms", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null));
+
+                // Without a system setting the search keeps to the typed fields.
+                Properties.all.Default.basecoat = false;
+                try
+                {
+                    Env.Click(form, "searchButton_Click");
+                    Assert.Single(found.Items);
+                    Env.Get<TextBox>(form, "codeTextBox").Text = "";
+                    Env.Get<TextBox>(form, "brandTextBox").Text = "";
+                    Env.Click(form, "searchButton_Click");
+                    Assert.Equal(2, found.Items.Count);
+                }
+                finally
+                {
+                    Properties.all.Default.basecoat = true;
                 }
             }
         }

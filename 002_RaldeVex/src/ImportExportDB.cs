@@ -102,16 +102,32 @@ namespace RaldeVex
                     {
                         // The file must be released before it can be moved.
                         db.DBDisconnect();
-                        // Only one previous copy is kept. File.Delete doesn't throw when the file
-                        // is absent.
-                        File.Delete(Directory.GetCurrentDirectory() + @"\Databases\database_last.db");
-                        // The current database is kept as database_last.db before it is replaced.
-                        // If the copy below fails, database.db is missing and DBConnect with
-                        // New=True would create an empty file.
-                        File.Move(Directory.GetCurrentDirectory() + @"\Databases\database.db",
-                            Directory.GetCurrentDirectory() + @"\Databases\database_last.db");
-                        File.Copy(strfilname , Directory.GetCurrentDirectory() + @"\Databases\database.db",true);
-                        db.DBConnect();
+                        try
+                        {
+                            // Only one previous copy is kept. File.Delete doesn't throw when the
+                            // file is absent.
+                            File.Delete(Directory.GetCurrentDirectory() + @"\Databases\database_last.db");
+                            // The current database is kept as database_last.db before it is
+                            // replaced, and goes back in place if the chosen file can't be copied.
+                            File.Move(Directory.GetCurrentDirectory() + @"\Databases\database.db",
+                                Directory.GetCurrentDirectory() + @"\Databases\database_last.db");
+                            try
+                            {
+                                File.Copy(strfilname , Directory.GetCurrentDirectory() + @"\Databases\database.db",true);
+                            }
+                            catch
+                            {
+                                File.Copy(Directory.GetCurrentDirectory() + @"\Databases\database_last.db",
+                                    Directory.GetCurrentDirectory() + @"\Databases\database.db", true);
+                                throw;
+                            }
+                        }
+                        finally
+                        {
+                            // Reconnected whether or not the import worked; a failure is reported
+                            // below.
+                            db.DBConnect();
+                        }
                         MessageBox.Show(Resource.L207, Resource.L202, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }

@@ -34,6 +34,11 @@ namespace RaldeVex.Tests
                     Assert.Contains("870 GL", text);
                     Assert.Contains("503 GL", text);
                     Assert.DoesNotContain("835 GL", text);
+
+                    grid.Rows[0].Cells["check"].Value = true;
+                    Env.Click(report, "button1_Click");
+                    Assert.Equal("870 GL,835 GL", Env.Scalar(form.db1, "SELECT group_concat(mix) FROM StockUpdateReport"));
+                    Assert.Equal(new[] { "870 GL" }, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[1].Value));
                 }
             }
         }
@@ -106,6 +111,12 @@ namespace RaldeVex.Tests
                 ImportExportDB.Import(form.db);
                 Assert.Equal("2026-12-01", Env.Scalar(form.db, "SELECT data FROM info"));
                 Assert.Equal("2026-11-01", Env.InfoDate(Path.Combine("Databases", "database_last.db")));
+
+                // The open database itself can't be copied over itself: it stays, and stays open.
+                dialogs.Other = dialog => Dialogs.ChooseFile(dialog, Path.GetFullPath(Path.Combine("Databases", "database.db")));
+                ImportExportDB.Import(form.db);
+                Assert.StartsWith("Error: ", dialogs.Messages.Last());
+                Assert.Equal("2026-12-01", Env.Scalar(form.db, "SELECT data FROM info"));
             }
         }
     }

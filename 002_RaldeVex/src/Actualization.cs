@@ -74,7 +74,7 @@ namespace RaldeVex
 
                 if (verProgram < verUserFile)
                 { ////Archwizowanie pliku bazy
-                    File.Copy(fileAppData, fileAppData + @"Archived");
+                    File.Copy(fileAppData, fileAppData + @"Archived", true);
                     File.Delete(fileAppData);
 
                 }

@@ -102,6 +102,7 @@ namespace RaldeVex
                     }
                     DataRow++;
                 }
+                Re.Close();
             }
             catch
             {

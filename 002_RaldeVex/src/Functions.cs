@@ -14,7 +14,8 @@ namespace RaldeVex
         {
             String commandText = "SELECT System FROM GreenLineCodes WHERE Code1 = '" + (code ?? "").Replace("'", "''") + "'";
             DataBaseManager.DataBaseResult result2 = db.DataBaseQuery(commandText, 1);
-            return result2.TableData[0, 0];
+            // A code that is not in the table has no system.
+            return result2.TableLength == 0 ? "" : result2.TableData[0, 0];
         }
         #endregion
 

@@ -48,6 +48,8 @@ namespace RaldeVex
                     TextRenderer.DrawText(e.Graphics, res, F1, r, ForeColor);
                 }
             }
+            F3.Dispose();
+            F1.Dispose();
         }
     }
 }

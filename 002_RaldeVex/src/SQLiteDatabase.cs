@@ -52,9 +52,9 @@ namespace RaldeVex
         public DataTable GetDataTable(string sql)
         {
             DataTable dataTable = new DataTable();
+            System.Data.SQLite.SQLiteConnection con = new System.Data.SQLite.SQLiteConnection(this.dbConnection);
             try
             {
-                System.Data.SQLite.SQLiteConnection con = new System.Data.SQLite.SQLiteConnection(this.dbConnection);
                 // The password has to be set before Open, so that opening the file uses that key.
                 con.SetPassword( SQLiteDatabase.password );
                 con.Open();
@@ -67,6 +67,8 @@ namespace RaldeVex
             }
             catch (Exception exc)
             {
+                // The connection, and with it the reader, is closed on failure too.
+                con.Close();
                 // Only the message is rethrown. The original exception type and stack trace are
                 // lost to callers.
                 throw new Exception(exc.Message);
@@ -170,7 +172,8 @@ namespace RaldeVex
                     // values go through parameters. For example, {a:"1", b:"2"} gives " a = @p0, b
                     // = @p1".
                     vals += String.Format(" {0} = @p{1},", val.Key.ToString(), index);
-                    parameters.Add("@p" + index, val.Value.ToString());
+                    // As in Insert, a null value is stored as an empty string.
+                    parameters.Add("@p" + index, val.Value ?? "");
                     index++;
                 }
                 // This trims the trailing comma left by the loop.
